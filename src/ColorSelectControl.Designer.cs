@@ -89,7 +89,7 @@ namespace CosoTwSkinMaker
             // ColorSelectControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.colorSelectButton);
             this.Controls.Add(this.alphaNumericUpDown);
             this.Controls.Add(this.alphaLabel);

@@ -53,7 +53,7 @@ namespace CosoTwSkinMaker
             // OpacityTrackControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.opacityLabel);
             this.Controls.Add(this.opacityTrackBar);
             this.Name = "OpacityTrackControl";
