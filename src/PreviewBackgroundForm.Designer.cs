@@ -136,6 +136,7 @@ namespace CosoTwSkinMaker
             this.autoCompleteRowLabel1.Name = "autoCompleteRowLabel1";
             this.autoCompleteRowLabel1.Size = new System.Drawing.Size(200, 25);
             this.autoCompleteRowLabel1.Text = "";
+            this.autoCompleteRowLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // autoCompleteRowLabel2
             // 
@@ -144,6 +145,7 @@ namespace CosoTwSkinMaker
             this.autoCompleteRowLabel2.Name = "autoCompleteRowLabel2";
             this.autoCompleteRowLabel2.Size = new System.Drawing.Size(200, 25);
             this.autoCompleteRowLabel2.Text = "";
+            this.autoCompleteRowLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // autoCompleteRowLabel3
             // 
@@ -152,6 +154,7 @@ namespace CosoTwSkinMaker
             this.autoCompleteRowLabel3.Name = "autoCompleteRowLabel3";
             this.autoCompleteRowLabel3.Size = new System.Drawing.Size(200, 25);
             this.autoCompleteRowLabel3.Text = "";
+            this.autoCompleteRowLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // autoCompleteRowLabel4
             // 
@@ -160,6 +163,7 @@ namespace CosoTwSkinMaker
             this.autoCompleteRowLabel4.Name = "autoCompleteRowLabel4";
             this.autoCompleteRowLabel4.Size = new System.Drawing.Size(200, 25);
             this.autoCompleteRowLabel4.Text = "";
+            this.autoCompleteRowLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // processingPanel
             // 
