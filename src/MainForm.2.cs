@@ -398,24 +398,27 @@ namespace CosoTwSkinMaker
             skininfo.CosoTwIconFilepath = iconFilepathTextBox.Text;
             // The icon preview only accepts a file that exists and loads as an Icon. Otherwise it
             // shows the built-in cosotw icon and the stored path is cleared, so a bad path is
-            // never saved. The text box itself keeps whatever text was typed.
+            // never saved. The text box itself keeps whatever text was typed. The icon is only
+            // needed to make the bitmap, and the bitmap it replaces is released afterwards.
+            Image oldImage = iconpPctureBox.Image;
             if (File.Exists(skininfo.CosoTwIconFilepath))
             {
                 try
                 {
-                    iconpPctureBox.Image = (new Icon(skininfo.CosoTwIconFilepath).ToBitmap());
+                    using (Icon icon = new Icon(skininfo.CosoTwIconFilepath)) iconpPctureBox.Image = icon.ToBitmap();
                 }
                 catch
                 {
-                    iconpPctureBox.Image = (Resources.cosotw.ToBitmap());
+                    using (Icon icon = Resources.cosotw) iconpPctureBox.Image = icon.ToBitmap();
                     skininfo.CosoTwIconFilepath = "";
                 }
             }
             else
             {
-                iconpPctureBox.Image = (Resources.cosotw.ToBitmap());
+                using (Icon icon = Resources.cosotw) iconpPctureBox.Image = icon.ToBitmap();
                 skininfo.CosoTwIconFilepath = "";
             }
+            if (oldImage != null) oldImage.Dispose();
             ProjectChanged = true;
         }
 

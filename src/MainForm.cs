@@ -139,22 +139,24 @@ namespace CosoTwSkinMaker {
 			// A missing file and a file that cannot be read as an Icon are handled the same way.
 			// The default cosotw icon is shown, and the path is cleared in both the text box and
 			// skininfo. The bad path is therefore dropped from the model itself, not just hidden,
-			// and a later save will not carry it.
+			// and a later save will not carry it. The bitmap shown before is released afterwards.
+			Image oldImage = this.iconpPctureBox.Image;
 			if (File.Exists(this.skininfo.CosoTwIconFilepath)) {
 				try {
 					// The file is loaded as an Icon and shown as a bitmap. If the file exists but
 					// is not a valid icon, the constructor throws, and the catch below handles it.
-					this.iconpPctureBox.Image = new Icon(this.skininfo.CosoTwIconFilepath).ToBitmap();
+					using (Icon icon = new Icon(this.skininfo.CosoTwIconFilepath)) this.iconpPctureBox.Image = icon.ToBitmap();
 				} catch {
-					this.iconpPctureBox.Image = Resources.cosotw.ToBitmap();
+					using (Icon icon = Resources.cosotw) this.iconpPctureBox.Image = icon.ToBitmap();
 					this.iconFilepathTextBox.Text = "";
 					this.skininfo.CosoTwIconFilepath = "";
 				}
 			} else {
-				this.iconpPctureBox.Image = Resources.cosotw.ToBitmap();
+				using (Icon icon = Resources.cosotw) this.iconpPctureBox.Image = icon.ToBitmap();
 				this.iconFilepathTextBox.Text = "";
 				this.skininfo.CosoTwIconFilepath = "";
 			}
+			if (oldImage != null) oldImage.Dispose();
 
 			// The check box shows the opposite of the model flag. Checked means ChangeEnable is
 			// false, so keep the negation if either side is renamed.

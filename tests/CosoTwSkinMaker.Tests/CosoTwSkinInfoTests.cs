@@ -117,12 +117,7 @@ namespace CosoTwSkinMaker.Tests
             using (MainForm form = new MainForm())
             {
                 form.Show();
-                string icon = TempPath(".ico");
-                using (FileStream stream = File.Create(icon))
-                {
-                    Resources.cosotw.Save(stream);
-                }
-                FormHelper.Field<TextBox>(form, "iconFilepathTextBox").Text = icon;
+                FormHelper.Field<TextBox>(form, "iconFilepathTextBox").Text = FormHelper.IconFile();
                 FormHelper.Field<ImageFileSelectControl>(form, "splashBackgroundImageFileSelectControl").Filepath = FormHelper.RedPng();
                 CosoTwSkinInfo skininfo = FormHelper.Field<CosoTwSkinInfo>(form, "skininfo");
                 skininfo.AccountAutoCompleteSelectColor = Color.Gold;

@@ -49,6 +49,19 @@ namespace CosoTwSkinMaker.Tests
         }
 
         /// <summary>
+        /// The program's own icon saved as an .ico file in the temp folder, for the icon setting.
+        /// </summary>
+        public static string IconFile()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ico");
+            using (FileStream stream = File.Create(path))
+            {
+                Properties.Resources.cosotw.Save(stream);
+            }
+            return path;
+        }
+
+        /// <summary>
         /// Runs action, which opens a modal window; each window that opens meanwhile is handed to
         /// seen and then closed, so that the action returns.
         /// </summary>
