@@ -12,10 +12,15 @@ namespace CosoTwSkinMaker
         /// <summary>
         /// Disposes and nulls each loaded background image so that the files behind them are
         /// released. Every property is checked for null first because any of them may never have
-        /// been loaded. CosoTwIcon is not touched here.
+        /// been loaded. CosoTwIcon, loaded beside them by SetImages, is released the same way.
         /// </summary>
         private void ClearImages()
         {
+            if (skininfo.CosoTwIcon != null)
+            {
+                skininfo.CosoTwIcon.Dispose();
+                skininfo.CosoTwIcon = null;
+            }
             if (skininfo.SplashBackgroundImage != null)
             {
                 skininfo.SplashBackgroundImage.Dispose();

@@ -130,6 +130,7 @@ namespace CosoTwSkinMaker.Tests
 
                 Assert.Equal("MessageBoxForm", message);
                 Assert.Null(skininfo.SplashBackgroundImage);
+                Assert.Null(skininfo.CosoTwIcon);
                 XElement root = XDocument.Load(skin).Root;
                 using (Bitmap splash = new Bitmap(new MemoryStream(Convert.FromBase64String(root.Element("SplashBackgroundImage").Value))))
                 {
