@@ -219,19 +219,25 @@ namespace CosoTwSkinMaker
 
         /// <summary>
         /// The preview needs the images loaded into the skin info, so SetImages runs before the
-        /// form is built. ShowDialog blocks until the preview closes, so ClearImages runs only
-        /// after the user is done with it.
+        /// form is built. ShowDialog blocks until the preview closes, so the form is disposed and
+        /// ClearImages runs only after the user is done with it, or after the preview fails.
         /// </summary>
         private void PreviewButton_Click(object sender, System.EventArgs e)
         {
             SetImages();
-            // The selected tab index tells the preview which panel to draw, so the tab order and
-            // the preview's index handling must stay in step.
-            System.Windows.Forms.Form f = new PreviewBackgroundForm(skininfo, this.tabControl1.SelectedIndex);
-
-            f.ShowDialog();
-
-            ClearImages();
+            try
+            {
+                // The selected tab index tells the preview which panel to draw, so the tab order and
+                // the preview's index handling must stay in step.
+                using (System.Windows.Forms.Form f = new PreviewBackgroundForm(skininfo, this.tabControl1.SelectedIndex))
+                {
+                    f.ShowDialog();
+                }
+            }
+            finally
+            {
+                ClearImages();
+            }
         }
 
         /// <summary>
@@ -301,11 +307,12 @@ namespace CosoTwSkinMaker
 
         private void VersionToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            AboutBox1 d = new AboutBox1();
-
-            // Passing this makes the main form the owner, so the about box stays over it while
-            // open.
-            d.ShowDialog(this);
+            using (AboutBox1 d = new AboutBox1())
+            {
+                // Passing this makes the main form the owner, so the about box stays over it while
+                // open.
+                d.ShowDialog(this);
+            }
         }
 
         private void label51_Click(object sender, System.EventArgs e)

@@ -23,12 +23,14 @@ namespace CosoTwSkinMaker.Tests
             {
                 form.Show();
                 string[] texts = null;
+                Form about = null;
 
                 FormHelper.WhileModal(() => FormHelper.Call(form, "VersionToolStripMenuItem_Click", form, EventArgs.Empty),
-                    f => texts = f.Controls.OfType<Label>().Select(l => l.Text).ToArray());
+                    f => texts = (about = f).Controls.OfType<Label>().Select(l => l.Text).ToArray());
 
                 Assert.Contains("CosoTwスキン製造機", texts);
                 Assert.Contains("バージョン " + typeof(MainForm).Assembly.GetName().Version, texts);
+                Assert.True(about.IsDisposed);
             }
         }
     }

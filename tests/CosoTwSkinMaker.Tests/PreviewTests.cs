@@ -70,6 +70,7 @@ namespace CosoTwSkinMaker.Tests
                 Assert.Equal(ImageLayout.Stretch, controlArea.BackgroundImageLayout);
                 Assert.Equal(Color.Crimson, FormHelper.Field<Button>(ticker, "tickerStopButton").BackColor);
                 Assert.Equal(Color.Yellow, FormHelper.Field<Label>(ticker, "tickerStringLabel").ForeColor);
+                Assert.True(ticker.IsDisposed);
             }
         }
 
