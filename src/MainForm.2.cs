@@ -405,22 +405,22 @@ namespace CosoTwSkinMaker
             // shows the built-in cosotw icon and the stored path is cleared, so a bad path is
             // never saved. The text box itself keeps whatever text was typed. The icon is only
             // needed to make the bitmap, and the bitmap it replaces is released afterwards.
-            Image oldImage = iconpPctureBox.Image;
+            Image oldImage = iconPictureBox.Image;
             if (File.Exists(skininfo.CosoTwIconFilepath))
             {
                 try
                 {
-                    using (Icon icon = new Icon(skininfo.CosoTwIconFilepath)) iconpPctureBox.Image = icon.ToBitmap();
+                    using (Icon icon = new Icon(skininfo.CosoTwIconFilepath)) iconPictureBox.Image = icon.ToBitmap();
                 }
                 catch
                 {
-                    using (Icon icon = Resources.cosotw) iconpPctureBox.Image = icon.ToBitmap();
+                    using (Icon icon = Resources.cosotw) iconPictureBox.Image = icon.ToBitmap();
                     skininfo.CosoTwIconFilepath = "";
                 }
             }
             else
             {
-                using (Icon icon = Resources.cosotw) iconpPctureBox.Image = icon.ToBitmap();
+                using (Icon icon = Resources.cosotw) iconPictureBox.Image = icon.ToBitmap();
                 skininfo.CosoTwIconFilepath = "";
             }
             if (oldImage != null) oldImage.Dispose();

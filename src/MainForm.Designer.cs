@@ -30,7 +30,7 @@ namespace CosoTwSkinMaker
             this.commonPage = new System.Windows.Forms.TabPage();
             this.copyrightTextBox = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.iconpPctureBox = new System.Windows.Forms.PictureBox();
+            this.iconPictureBox = new System.Windows.Forms.PictureBox();
             this.changeDisableCheckBox = new System.Windows.Forms.CheckBox();
             this.iconSelectButton = new System.Windows.Forms.Button();
             this.iconFilepathTextBox = new System.Windows.Forms.TextBox();
@@ -247,7 +247,7 @@ namespace CosoTwSkinMaker
             this.menuStrip1.SuspendLayout();
             this.tabControl1.SuspendLayout();
             this.commonPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.iconpPctureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.iconPictureBox)).BeginInit();
             this.splashPage.SuspendLayout();
             this.tweetPage.SuspendLayout();
             this.DMPage.SuspendLayout();
@@ -403,7 +403,7 @@ namespace CosoTwSkinMaker
             // 
             this.commonPage.Controls.Add(this.copyrightTextBox);
             this.commonPage.Controls.Add(this.label4);
-            this.commonPage.Controls.Add(this.iconpPctureBox);
+            this.commonPage.Controls.Add(this.iconPictureBox);
             this.commonPage.Controls.Add(this.changeDisableCheckBox);
             this.commonPage.Controls.Add(this.iconSelectButton);
             this.commonPage.Controls.Add(this.iconFilepathTextBox);
@@ -437,14 +437,14 @@ namespace CosoTwSkinMaker
             this.label4.TabIndex = 10;
             this.label4.Text = "コピーライト";
             // 
-            // iconpPctureBox
+            // iconPictureBox
             // 
-            this.iconpPctureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.iconpPctureBox.Location = new System.Drawing.Point(78, 166);
-            this.iconpPctureBox.Name = "iconpPctureBox";
-            this.iconpPctureBox.Size = new System.Drawing.Size(48, 48);
-            this.iconpPctureBox.TabIndex = 9;
-            this.iconpPctureBox.TabStop = false;
+            this.iconPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.iconPictureBox.Location = new System.Drawing.Point(78, 166);
+            this.iconPictureBox.Name = "iconPictureBox";
+            this.iconPictureBox.Size = new System.Drawing.Size(48, 48);
+            this.iconPictureBox.TabIndex = 9;
+            this.iconPictureBox.TabStop = false;
             // 
             // changeDisableCheckBox
             // 
@@ -2772,7 +2772,7 @@ namespace CosoTwSkinMaker
             this.tabControl1.ResumeLayout(false);
             this.commonPage.ResumeLayout(false);
             this.commonPage.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.iconpPctureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.iconPictureBox)).EndInit();
             this.splashPage.ResumeLayout(false);
             this.splashPage.PerformLayout();
             this.tweetPage.ResumeLayout(false);
@@ -2838,7 +2838,7 @@ namespace CosoTwSkinMaker
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.PictureBox iconpPctureBox;
+        private System.Windows.Forms.PictureBox iconPictureBox;
         private System.Windows.Forms.TextBox copyrightTextBox;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label8;

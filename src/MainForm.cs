@@ -140,19 +140,19 @@ namespace CosoTwSkinMaker {
 			// The default cosotw icon is shown, and the path is cleared in both the text box and
 			// skininfo. The bad path is therefore dropped from the model itself, not just hidden,
 			// and a later save will not carry it. The bitmap shown before is released afterwards.
-			Image oldImage = this.iconpPctureBox.Image;
+			Image oldImage = this.iconPictureBox.Image;
 			if (File.Exists(this.skininfo.CosoTwIconFilepath)) {
 				try {
 					// The file is loaded as an Icon and shown as a bitmap. If the file exists but
 					// is not a valid icon, the constructor throws, and the catch below handles it.
-					using (Icon icon = new Icon(this.skininfo.CosoTwIconFilepath)) this.iconpPctureBox.Image = icon.ToBitmap();
+					using (Icon icon = new Icon(this.skininfo.CosoTwIconFilepath)) this.iconPictureBox.Image = icon.ToBitmap();
 				} catch {
-					using (Icon icon = Resources.cosotw) this.iconpPctureBox.Image = icon.ToBitmap();
+					using (Icon icon = Resources.cosotw) this.iconPictureBox.Image = icon.ToBitmap();
 					this.iconFilepathTextBox.Text = "";
 					this.skininfo.CosoTwIconFilepath = "";
 				}
 			} else {
-				using (Icon icon = Resources.cosotw) this.iconpPctureBox.Image = icon.ToBitmap();
+				using (Icon icon = Resources.cosotw) this.iconPictureBox.Image = icon.ToBitmap();
 				this.iconFilepathTextBox.Text = "";
 				this.skininfo.CosoTwIconFilepath = "";
 			}

@@ -35,7 +35,7 @@ namespace CosoTwSkinMaker.Tests
             using (MainForm form = new MainForm())
             {
                 TextBox path = FormHelper.Field<TextBox>(form, "iconFilepathTextBox");
-                PictureBox shown = FormHelper.Field<PictureBox>(form, "iconpPctureBox");
+                PictureBox shown = FormHelper.Field<PictureBox>(form, "iconPictureBox");
                 CosoTwSkinInfo skininfo = FormHelper.Field<CosoTwSkinInfo>(form, "skininfo");
                 Image first = shown.Image;
 
