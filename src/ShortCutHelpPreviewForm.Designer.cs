@@ -182,7 +182,7 @@ namespace CosoTwSkinMaker
             this.helpPanel2.Name = "helpPanel2";
             this.helpPanel2.Size = new System.Drawing.Size(250, 45);
             this.helpPanel2.TabIndex = 1;
-            this.helpPanel2.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint);
+            this.helpPanel2.Paint += new System.Windows.Forms.PaintEventHandler(this.helpPanel2_Paint);
             // 
             // button1
             // 

@@ -54,7 +54,7 @@ namespace CosoTwSkinMaker
             }
         }
 
-        private void panel3_Paint(object sender, PaintEventArgs e)
+        private void helpPanel2_Paint(object sender, PaintEventArgs e)
         {
 
         }
