@@ -20,8 +20,8 @@ namespace CosoTwSkinMaker
         //DPI 120(125%)DPI 144(150%)DPI 192(200%)でそれぞれ変化
         private const float DEFAULT_DPIX = 96.0f;
         private const float DEFAULT_DPIY = 96.0f;
-        private float dpiX = 96.0f;
-        private float dpiY = 96.0f;
+        private float dpiX = DEFAULT_DPIX;
+        private float dpiY = DEFAULT_DPIY;
 
 
         private CosoTwSkinLibrary.CosoTwSkinInfo skininfo;
