@@ -284,13 +284,13 @@ namespace CosoTwSkinMaker
                 string filepath = myAssembly.Location;
 
                 // 自身のパス、実行ファイル名除去
-                int tmp = filepath.LastIndexOf('\\');
+                int separatorIndex = filepath.LastIndexOf('\\');
                 // LastIndexOf returns -1 when the path has no backslash. In that case no folder
                 // can be derived and the step is skipped.
-                if (tmp >= 0)
+                if (separatorIndex >= 0)
                 {
                     // For example, C:\Apps\Maker.exe gives C:\Apps\CosoTwScreenSize.pdf.
-                    string pdffile = filepath.Substring(0, tmp) + "\\CosoTwScreenSize.pdf";
+                    string pdffile = filepath.Substring(0, separatorIndex) + "\\" + SCREENSIZEINFO_FILENAME;
 
                     if (System.IO.File.Exists(pdffile))
                     {
