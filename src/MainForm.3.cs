@@ -222,14 +222,14 @@ namespace CosoTwSkinMaker
         /// form is built. ShowDialog blocks until the preview closes, so the form is disposed and
         /// ClearImages runs only after the user is done with it, or after the preview fails.
         /// </summary>
-        private void PreviewButton_Click(object sender, System.EventArgs e)
+        private void PreviewButton_Click(object sender, EventArgs e)
         {
             SetImages();
             try
             {
                 // The selected tab index tells the preview which panel to draw, so the tab order and
                 // the preview's index handling must stay in step.
-                using (System.Windows.Forms.Form f = new PreviewBackgroundForm(skininfo, this.tabControl1.SelectedIndex))
+                using (Form f = new PreviewBackgroundForm(skininfo, this.tabControl1.SelectedIndex))
                 {
                     f.ShowDialog();
                 }
@@ -244,7 +244,7 @@ namespace CosoTwSkinMaker
         /// Preview is only offered for panel tabs. The common settings tab has nothing to preview,
         /// so the button is disabled there.
         /// </summary>
-        private void TabControl1_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The check uses the tab's Name. Renaming the page in the designer would leave Preview
             // enabled on it.
@@ -258,15 +258,15 @@ namespace CosoTwSkinMaker
             }
         }
 
-        private void buildMenuToolStripMenuItem_Click(object sender, System.EventArgs e)
+        private void buildMenuToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
-        private void label78_Click(object sender, System.EventArgs e)
+        private void label78_Click(object sender, EventArgs e)
         {
         }
 
-        private void splashTransparentKeySelectControl_Load(object sender, System.EventArgs e)
+        private void splashTransparentKeySelectControl_Load(object sender, EventArgs e)
         {
         }
 
@@ -274,7 +274,7 @@ namespace CosoTwSkinMaker
         /// Opens the screen-size PDF kept next to the executable. If the file is missing, nothing
         /// happens.
         /// </summary>
-        private void ScreenSizeInfoToolStripMenuItem_Click(object sender, System.EventArgs e)
+        private void ScreenSizeInfoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Any failure is swallowed, so the menu item silently does nothing. That covers a null
             // entry assembly, a bad path, or no program registered for PDF files.
@@ -292,7 +292,7 @@ namespace CosoTwSkinMaker
                     // For example, C:\Apps\Maker.exe gives C:\Apps\CosoTwScreenSize.pdf.
                     string pdffile = filepath.Substring(0, separatorIndex) + "\\" + SCREENSIZEINFO_FILENAME;
 
-                    if (System.IO.File.Exists(pdffile))
+                    if (File.Exists(pdffile))
                     {
                         // Process.Start on a document path opens it with the shell's associated
                         // viewer.
@@ -305,7 +305,7 @@ namespace CosoTwSkinMaker
             }
         }
 
-        private void VersionToolStripMenuItem_Click(object sender, System.EventArgs e)
+        private void VersionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (AboutBox1 d = new AboutBox1())
             {
@@ -315,47 +315,47 @@ namespace CosoTwSkinMaker
             }
         }
 
-        private void label51_Click(object sender, System.EventArgs e)
+        private void label51_Click(object sender, EventArgs e)
         {
         }
 
-        private void processingBackColorSelectControl_Load(object sender, System.EventArgs e)
+        private void processingBackColorSelectControl_Load(object sender, EventArgs e)
         {
         }
 
-        private void label52_Click(object sender, System.EventArgs e)
+        private void label52_Click(object sender, EventArgs e)
         {
         }
 
-        private void processingForeColorSelectControl_Load(object sender, System.EventArgs e)
+        private void processingForeColorSelectControl_Load(object sender, EventArgs e)
         {
         }
 
-        private void label53_Click(object sender, System.EventArgs e)
+        private void label53_Click(object sender, EventArgs e)
         {
         }
 
-        private void processingBackgroundImageFileSelectControl_Load(object sender, System.EventArgs e)
+        private void processingBackgroundImageFileSelectControl_Load(object sender, EventArgs e)
         {
         }
 
-        private void label54_Click(object sender, System.EventArgs e)
+        private void label54_Click(object sender, EventArgs e)
         {
         }
 
-        private void processingTransparentKeySelectControl_Load(object sender, System.EventArgs e)
+        private void processingTransparentKeySelectControl_Load(object sender, EventArgs e)
         {
         }
 
-        private void label55_Click(object sender, System.EventArgs e)
+        private void label55_Click(object sender, EventArgs e)
         {
         }
 
-        private void processingOpacityTrackControl_Load(object sender, System.EventArgs e)
+        private void processingOpacityTrackControl_Load(object sender, EventArgs e)
         {
         }
 
-        private void processingPage_Click(object sender, System.EventArgs e)
+        private void processingPage_Click(object sender, EventArgs e)
         {
         }
 

@@ -6,7 +6,7 @@ using CosoTwSkinLibrary;
 using CosoTwSkinMaker.Properties;
 
 namespace CosoTwSkinMaker {
-	public partial class MainForm : System.Windows.Forms.Form
+	public partial class MainForm : Form
 	{
 		/// <summary>
 		/// File extension for project files, given without the leading dot.
@@ -68,7 +68,7 @@ namespace CosoTwSkinMaker {
 
 			// This initial title is replaced when ProjectChanged is set at the end of the
 			// constructor, because its setter rebuilds the title.
-			this.Text = CosoTwSkinMaker.Properties.MessageResource.FormTitle;
+			this.Text = MessageResource.FormTitle;
 
 			// Both paths start empty for a new, unsaved project. SetFormTitle appends
 			// projectFilepath after a space, so the title shows no file name until one is set.
@@ -111,9 +111,9 @@ namespace CosoTwSkinMaker {
 		/// </summary>
 		private void SetFormTitle() {
 			if (this.ProjectChanged) {
-				this.Text = "*" + CosoTwSkinMaker.Properties.MessageResource.FormTitle + " " + this.projectFilepath;
+				this.Text = "*" + MessageResource.FormTitle + " " + this.projectFilepath;
 			} else {
-				this.Text = CosoTwSkinMaker.Properties.MessageResource.FormTitle + " " + this.projectFilepath;
+				this.Text = MessageResource.FormTitle + " " + this.projectFilepath;
 			}
 		}
 
